@@ -1,10 +1,8 @@
 using System;
 using Trimble.Ssi.Interfaces.TotalStation;
-using Trimble.Ssi.Interfaces.Gnss;
 using Trimble.Ssi.Interfaces.Tilt;
 using Trimble.Ssi.Interfaces.Calibration;
 using Trimble.Ssi.Interfaces.Vision;
-using Trimble.Ssi.DriverManagement.Windows;
 using Trimble.Ssi.Connection;
 using Trimble.Ssi.Interfaces.Gnss.DataLog;
 using Trimble.Ssi.DriverManagement;

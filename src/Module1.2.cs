@@ -27,8 +27,8 @@ internal partial class Module1
     // area (null rectangle) and then calling UpdateWindow forces the repaint to happen now instead
     // of waiting for the next WM_PAINT in the message queue; without UpdateWindow the redraw could
     // be delayed.
-    InvalidateRect(*(long*)self, 0L, 0);
-    UpdateWindow(*(long*)self);
+    InvalidateRect(*(HWND__**)self, null, 0);
+    UpdateWindow(*(HWND__**)self);
   }
   internal static unsafe void ClearSatellite(CSatellite* self) { }
   /// <summary>
