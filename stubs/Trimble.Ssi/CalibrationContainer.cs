@@ -29,7 +29,6 @@ namespace Trimble.Ssi.Interfaces.Calibration
       {
         throw new ArgumentException("The result was not begun by this calibration container.", nameof(asyncResult));
       }
-      run.Wait();
     }
     private readonly HashSet<Task> m_runs = new HashSet<Task>();
   }
