@@ -2333,7 +2333,7 @@ internal partial class Module1
 	internal unsafe static BitmapRegistry* hiv;
 
 	/// <summary>
-	/// Native functions of the image that the dialog handlers in Module1.2.cs call.
+	/// Native functions of the image that the dialog handlers in Module1.Managed.cs call.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]

@@ -162,7 +162,7 @@ struct HRGN__ { int alignment; }
 struct QByteArrayView { long alignment; }
 
 /// <summary>
-/// Module1.2.cs reads the first 8 bytes of the holder, the buffer and the bubble data as a pointer.
+/// Module1.Managed.cs reads the first 8 bytes of the holder, the buffer and the bubble data as a pointer.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
