@@ -266,11 +266,11 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern int AtomicFetchAdd(std.qf* p0, int p1, std.memory_order p2);
+	internal unsafe static extern int AtomicFetchAdd(std._Atomic_integral* p0, int p1, std.memory_order p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern int AtomicLoad(std.qg* p0, std.memory_order p1);
+	internal unsafe static extern int AtomicLoad(std._Atomic_storage* p0, std.memory_order p1);
 
 	/// <summary>
 	/// A routine of this name ends the process without returning. Code written after a call to it
@@ -820,7 +820,7 @@ internal partial class Module1
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern std.baq* OstreamWrite(std.baq* p0, sbyte* p1, long p2);
+	internal unsafe static extern std.basic_ostream* OstreamWrite(std.basic_ostream* p0, sbyte* p1, long p2);
 
 	/// <summary>
 	/// Writes the number through the stream's current locale and formatting flags, so the text
@@ -829,12 +829,12 @@ internal partial class Module1
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern std.baq* OstreamInsertNumber(std.baq* p0, ulong p1);
+	internal unsafe static extern std.basic_ostream* OstreamInsertNumber(std.basic_ostream* p0, ulong p1);
 
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void IosDestruct(std.bas* p0);
+	internal unsafe static extern void IosDestruct(std.basic_ios* p0);
 
 	/// <summary>
 	/// Both calls return how many characters were transferred, which can be less than the count
@@ -956,12 +956,12 @@ internal partial class Module1
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern sbyte IosFill(std.bas* p0);
+	internal unsafe static extern sbyte IosFill(std.basic_ios* p0);
 
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern std.bba* IosRdbuf(std.bas* p0);
+	internal unsafe static extern std.bba* IosRdbuf(std.basic_ios* p0);
 
 	/// <summary>
 	/// The third argument asks whether the stream may throw on the state set by the second
@@ -970,7 +970,7 @@ internal partial class Module1
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void IosSetstate(std.bas* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+	internal unsafe static extern void IosSetstate(std.basic_ios* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1048,12 +1048,12 @@ internal partial class Module1
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern int CodecvtIn(std.bbb* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
+	internal unsafe static extern int CodecvtIn(std.codecvt* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
 
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern int CodecvtOut(std.bbb* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
+	internal unsafe static extern int CodecvtOut(std.codecvt* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4, sbyte* p5, sbyte* p6, sbyte** p7);
 
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1093,22 +1093,22 @@ internal partial class Module1
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern std.baq* OstreamFlush(std.baq* p0);
+	internal unsafe static extern std.basic_ostream* OstreamFlush(std.basic_ostream* p0);
 
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void OstreamOsfx(std.baq* p0);
+	internal unsafe static extern void OstreamOsfx(std.basic_ostream* p0);
 
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern std.bas* IosConstruct(std.bas* p0);
+	internal unsafe static extern std.basic_ios* IosConstruct(std.basic_ios* p0);
 
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern std.baq* IosTie(std.bas* p0);
+	internal unsafe static extern std.basic_ostream* IosTie(std.basic_ios* p0);
 
 	/// <summary>
 	/// Without arguments it resets every pointer. The longer form instead gives the buffer external
@@ -1132,7 +1132,7 @@ internal partial class Module1
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern int CodecvtUnshift(std.bbb* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4);
+	internal unsafe static extern int CodecvtUnshift(std.codecvt* p0, _Mbstatet* p1, sbyte* p2, sbyte* p3, sbyte** p4);
 
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1152,12 +1152,12 @@ internal partial class Module1
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern sbyte IosWiden(std.bas* p0, sbyte p1);
+	internal unsafe static extern sbyte IosWiden(std.basic_ios* p0, sbyte p1);
 
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern std.baq* OstreamPut(std.baq* p0, sbyte p1);
+	internal unsafe static extern std.basic_ostream* OstreamPut(std.basic_ostream* p0, sbyte p1);
 
 	[DllImport("__Internal", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]

@@ -614,11 +614,11 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    struct baq { long alignment; }
+    struct basic_ostream { long alignment; }
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    struct bas { long alignment; }
+    struct basic_ios { long alignment; }
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
@@ -626,7 +626,7 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    struct bbb { long alignment; }
+    struct codecvt { long alignment; }
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
@@ -638,11 +638,11 @@ namespace std
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    struct qf { long alignment; }
+    struct _Atomic_integral { long alignment; }
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
-    struct qg { long alignment; }
+    struct _Atomic_storage { long alignment; }
 
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     [NativeCppClass]
